@@ -1,6 +1,5 @@
 using VELTATIA.TRS.Validation.Region.Europe.Base.Logic.ValidationEngine;
 using Unity;
-using Unity.Attributes;
 
 namespace VELTATIA.TRS.Validation.Region.Europe.V3_0_1.Logic.ValidationEngine
 {
